@@ -21,13 +21,13 @@ namespace UnityEngine {
 		/// Made with typeof(RectTransform) among its components, as UI objects are, the object's
 		/// transform is a RectTransform.
 		/// </summary>
-		public GameObject(string name, params Type[] components) {
+		public GameObject(string name, params Type[] componentTypes) {
 			this.name = name;
-			transform = Array.IndexOf(components, typeof(RectTransform)) >= 0 ? new RectTransform() : new Transform();
+			transform = Array.IndexOf(componentTypes, typeof(RectTransform)) >= 0 ? new RectTransform() : new Transform();
 			transform.gameObject = this;
-			this.components.Add(transform);
+			components.Add(transform);
 			objects.Add(this);
-			foreach(var type in components) {
+			foreach(var type in componentTypes) {
 				if(type != typeof(RectTransform))
 					AddComponent(type);
 			}
