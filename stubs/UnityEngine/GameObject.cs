@@ -18,8 +18,8 @@ namespace UnityEngine {
 		public bool activeSelf { get; private set; } = true;
 
 		/// <summary>
-		/// Made with typeof(RectTransform) among its components, as UI objects are, the object's
-		/// transform is a RectTransform.
+		/// Made with typeof(RectTransform) among its component types, as UI objects are, the
+		/// object's transform is a RectTransform; other types are not read.
 		/// </summary>
 		public GameObject(string name, params Type[] componentTypes) {
 			this.name = name;
@@ -27,18 +27,10 @@ namespace UnityEngine {
 			transform.gameObject = this;
 			components.Add(transform);
 			objects.Add(this);
-			foreach(var type in componentTypes) {
-				if(type != typeof(RectTransform))
-					AddComponent(type);
-			}
 		}
 
-		public T AddComponent<T>() where T : Component {
-			return (T)AddComponent(typeof(T));
-		}
-
-		public Component AddComponent(Type type) {
-			var component = (Component)Activator.CreateInstance(type);
+		public T AddComponent<T>() where T : Component, new() {
+			var component = new T();
 			component.gameObject = this;
 			components.Add(component);
 			// On an inactive object, Awake waits until the object is activated.
