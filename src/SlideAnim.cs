@@ -82,7 +82,11 @@ public class SlideAnim : MonoBehaviour {
       TrackTime = 0.0f;
       break;
     }
-    // This applies the new TrackTime only when mode is not Stopped.
+    // This applies the new TrackTime only when mode is not Stopped; while playing, Update then steps
+    // toward the end just set, so the clamp keeps the track there.
+    if (mode != PlayMode.Stopped && newState != PlayMode.Stopped) {
+      mode = newState;
+    }
     Update();
   }
 

@@ -20,8 +20,16 @@ public class Tickable : MonoBehaviour	{
 	}
 
 	void OnEnable() {
+		if(idx != -1) {
+			// Disabled and enabled again within one TickAll: it still holds its slot, so it keeps it, and its
+			// deferred removal is dropped, with OnDisableInternal run here instead.
+			deferRemovalList.data[System.Array.IndexOf(deferRemovalList.data, this, 0, deferRemovalList.Count)] = null;
+			OnDisableInternal();
+		}
 		OnEnableInternal();
 
+		if(idx != -1)
+			return;
 		idx = count;
 		tickables[idx] = this;
 		++count;
@@ -75,6 +83,8 @@ public class Tickable : MonoBehaviour	{
 		}
 		insideTick = false;
 		for(int i = 0, n = deferRemovalList.Count; i < n; ++i) {
+			if(deferRemovalList.data[i] == null)
+				continue;
 			deferRemovalList.data[i].RemoveFromTickables();
 			deferRemovalList.data[i].OnDisableInternal();
 		}

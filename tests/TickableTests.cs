@@ -72,6 +72,23 @@ public class TickableTests {
 	}
 
 	[Fact]
+	public void ObjectDisabledAndEnabledAgainDuringTheLoopStaysRegisteredOnce() {
+		var c = Make();
+		c.onTick = () => {
+			c.onTick = null;
+			c.gameObject.SetActive(false);
+			c.gameObject.SetActive(true);
+		};
+		Tickable.TickAll(1f);
+		Tickable.TickAll(1f);
+		Assert.Equal((2, 1), (c.ticks, c.disabled));
+
+		c.gameObject.SetActive(false);
+		Tickable.TickAll(1f);
+		Assert.Equal((2, 2), (c.ticks, c.disabled));
+	}
+
+	[Fact]
 	public void ClearLeavesNothingToTick() {
 		var c = Make();
 		Tickable.Clear();
