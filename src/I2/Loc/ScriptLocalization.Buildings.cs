@@ -20,9 +20,8 @@ namespace I2.Loc
 			}
 		}
 		/// <summary>
-		/// The gladiatorschool group has no Description property here, unlike most buildings. Code
-		/// that builds a description from every building id cannot rely on a matching property for
-		/// this one.
+		/// The gladiatorschool Description property stands in ScriptLocalization.cs, just before
+		/// this file's first entry.
 		/// </summary>
 		public static string Building_gladiatorschool_ThoughtOnBuilt{
 			get{
@@ -899,9 +898,8 @@ namespace I2.Loc
 			}
 		}
 		/// <summary>
-		/// woodbridge only has a Description here, while stonebridge has all three entries. Code
-		/// that treats the two bridges alike cannot read a name or remark for the wooden one
-		/// through this class.
+		/// woodbridge's FriendlyName and ThoughtOnBuilt follow in ScriptLocalization.Building-Home.cs,
+		/// so, like stonebridge, it has all three entries.
 		/// </summary>
 		public static string Building_woodbridge_Description{
 			get{

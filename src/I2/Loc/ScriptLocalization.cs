@@ -1490,8 +1490,8 @@ namespace I2.Loc
 		}
 		
 		/// <summary>
-		/// Gladiatorschool has only a Description accessor in this class. FriendlyName and
-		/// ThoughtOnBuilt for it are not exposed here.
+		/// Gladiatorschool's FriendlyName and ThoughtOnBuilt accessors follow in
+		/// ScriptLocalization.Buildings.cs.
 		/// </summary>
 		public static string Building_gladiatorschool_Description
 		{
