@@ -1,7 +1,7 @@
 using UnityEngine;
 
 
-// Small struct for performing logic-free interpolations between states and eventually disable or
+// Small component for performing logic-free interpolations between states and eventually disable or
 // hide the attached gameobject.
 public class SlideAnim : MonoBehaviour {
   public enum PlayMode {
@@ -26,8 +26,8 @@ public class SlideAnim : MonoBehaviour {
 
   private RectTransform rXform;
 
-  // Current track time in the [0, 1] range.
   private PlayMode mode;
+  // Current track time in the [0, 1] range.
   private float TrackTime;
 
   private void Awake() {
